@@ -2464,7 +2464,7 @@ namespace WelneVan
             // 
             // dataGridViewDatabase
             // 
-            dataGridViewDatabase.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            dataGridViewDatabase.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.ColumnHeader;
             dataGridViewDatabase.BackgroundColor = System.Drawing.Color.LightSeaGreen;
             dataGridViewDatabase.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dataGridViewDatabase.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -3007,6 +3007,7 @@ namespace WelneVan
             textBox12_Database.Name = "textBox12_Database";
             textBox12_Database.Size = new System.Drawing.Size(267, 20);
             textBox12_Database.TabIndex = 59;
+            textBox12_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
             // 
             // lbl11_Database
             // 
@@ -3041,6 +3042,7 @@ namespace WelneVan
             textBox11_Database.Name = "textBox11_Database";
             textBox11_Database.Size = new System.Drawing.Size(267, 20);
             textBox11_Database.TabIndex = 55;
+            textBox11_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
             // 
             // textBox10_Database
             // 
@@ -3048,6 +3050,7 @@ namespace WelneVan
             textBox10_Database.Name = "textBox10_Database";
             textBox10_Database.Size = new System.Drawing.Size(267, 20);
             textBox10_Database.TabIndex = 54;
+            textBox10_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
             // 
             // textBox9_Database
             // 
@@ -3055,6 +3058,7 @@ namespace WelneVan
             textBox9_Database.Name = "textBox9_Database";
             textBox9_Database.Size = new System.Drawing.Size(267, 20);
             textBox9_Database.TabIndex = 53;
+            textBox9_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
             // 
             // textBox8_Database
             // 
@@ -3062,6 +3066,7 @@ namespace WelneVan
             textBox8_Database.Name = "textBox8_Database";
             textBox8_Database.Size = new System.Drawing.Size(267, 20);
             textBox8_Database.TabIndex = 52;
+            textBox8_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
             // 
             // textBox7_Database
             // 

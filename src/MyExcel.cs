@@ -54,7 +54,8 @@ namespace WelneVan
                 if (excelReader == null) return null;
 
                 //3. DataSet - The result of each spreadsheet will be created in the result.Tables
-                excelReader.IsFirstRowAsColumnNames = true;
+                // The header row stays a data row here: the loop below reads the names from it.
+                excelReader.IsFirstRowAsColumnNames = false;
                 DataSet result = excelReader.AsDataSet();
 
                 // Counts rows from 1. Row 1 is treated as the header row and every later row as
