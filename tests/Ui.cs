@@ -102,17 +102,6 @@ namespace WelneVan.Tests
             return (T) oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oggetto);
         }
 
-        public static void Imposta(object oggetto, string nome, object valore)
-        {
-            oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(oggetto, valore);
-        }
-
-        public static object Chiama(object oggetto, string nome, params object[] argomenti)
-        {
-            return oggetto.GetType().GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(oggetto, argomenti);
-        }
-
         /// <summary>
         /// FormMain made and shown as Program does it, with the static settings of an earlier test
         /// put back to their starting values. It is only hidden at the end: closing it ends the
