@@ -85,7 +85,8 @@ namespace WelneVan.Stubs
                     string testa = "HTTP/1.1 " + stato + "\r\n"
                         + "Content-Type: text/html; charset=utf-8\r\n"
                         + "Content-Length: " + corpo.Length + "\r\n"
-                        + "Connection: close\r\n\r\n";
+                        + "Connection: close\r\n"
+                        + "Proxy-Connection: close\r\n\r\n";
                     byte[] byteTesta = Encoding.ASCII.GetBytes(testa);
                     flusso.Write(byteTesta, 0, byteTesta.Length);
                     flusso.Write(corpo, 0, corpo.Length);
