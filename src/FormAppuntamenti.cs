@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WelneVan
@@ -86,7 +87,7 @@ namespace WelneVan
                 app.setId(Convert.ToInt32(dr["id"]));
                 app.setAvvisa(dr["avvisa"].ToString());
                 app.setDescrizione(dr["descrizione"].ToString());
-                app.setDataOra(Convert.ToDateTime(dr["data_ora"].ToString()));
+                app.setDataOra(DateTime.ParseExact(dr["data_ora"].ToString(), "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture));
                 app.setMinutiAvviso(Convert.ToDouble(dr["minuti_avviso"]));
                 Appuntamenti.Add(app);
             }
@@ -117,9 +118,9 @@ namespace WelneVan
                     updateApp.Add("descrizione", textBoxDescrizioneApp.Text);
                     updateApp.Add("minuti_avviso", comboBoxAvviso.Text);
                     updateApp.Add("avvisa", checkBoxAvvisa.Checked ? "SI" : "NO");
-                    // Stored as dd/MM/yyyy HH:mm text. Reading it back goes through
-                    // Convert.ToDateTime, so parsing depends on the current culture.
-                    updateApp.Add("data_ora", dateTimePickerData.Value.ToString("dd/MM/yyyy HH:mm"));
+                    // Stored as dd/MM/yyyy HH:mm text, written and read back in the invariant
+                    // culture, so the stored form does not depend on the current culture.
+                    updateApp.Add("data_ora", dateTimePickerData.Value.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture));
                     _db.Update("Appuntamenti", updateApp,
                         $"id = {Convert.ToInt32(lblIDappuntamento.Text)}");
                 }
@@ -173,7 +174,7 @@ namespace WelneVan
                 updateApp.Add("descrizione", textBoxDescrizioneApp.Text);
                 updateApp.Add("minuti_avviso", comboBoxAvviso.Text);
                 updateApp.Add("avvisa", checkBoxAvvisa.Checked ? "SI" : "NO");
-                updateApp.Add("data_ora", dateTimePickerData.Value.ToString("dd/MM/yyyy HH:mm"));
+                updateApp.Add("data_ora", dateTimePickerData.Value.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture));
                 try
                 {
                     // Only the insert is guarded. The grid reload below runs whether or not the
@@ -212,7 +213,7 @@ namespace WelneVan
                 // An empty data_ora leaves the picker at its previous value.
                 if (dataGridViewRow.Cells["data_ora"].Value.ToString() != "")
                 {
-                    dateTimePickerData.Value = Convert.ToDateTime(dataGridViewRow.Cells["data_ora"].Value.ToString());
+                    dateTimePickerData.Value = DateTime.ParseExact(dataGridViewRow.Cells["data_ora"].Value.ToString(), "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
                 }
                 
 

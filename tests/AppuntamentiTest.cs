@@ -65,6 +65,22 @@ namespace WelneVan.Tests
         }
 
         [Fact]
+        public void UnAppuntamentoSiRileggeInUnAltraCultura()
+        {
+            Ui.Esegui(() =>
+            {
+                var form = NuovaFormAppuntamenti();
+                Nuovo(form, "Cena con Mario", new DateTime(2027, 1, 15, 20, 30, 0), true);
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                Nuovo(form, "Dentista", new DateTime(2027, 2, 1, 9, 0, 0), true);
+                Assert.Equal(new[] {"Cena con Mario 15/01/2027 20:30 10 SI", "Dentista 01/02/2027 09:00 10 SI"}, Righe(form));
+                Assert.Equal(new[] {new DateTime(2027, 1, 15, 20, 30, 0), new DateTime(2027, 2, 1, 9, 0, 0)},
+                    FormAppuntamenti.Appuntamenti.Select(a => a.getDataOra()));
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void EliminaSenzaSelezioneENuovoSenzaDescrizioneNonCambianoNulla()
         {
             Ui.Esegui(() =>
