@@ -409,7 +409,7 @@ namespace WelneVan
 
         /// <summary>
         /// Rebuilds the list of spreadsheet files in the Database folder beside the program,
-        /// including subfolders.
+        /// including subfolders, each named by its path inside that folder.
         /// </summary>
         private void leggiFileDatabase()
         {
@@ -422,7 +422,7 @@ namespace WelneVan
             // Names with "~" are skipped, which leaves out the lock files Excel creates beside an
             // open workbook.
             foreach (var s in files.Where(file => !file.Contains("~")))
-                comboBoxDatabase.Items.Add(Path.GetFileName(s));
+                comboBoxDatabase.Items.Add(s.Substring(path.Length).TrimStart(Path.DirectorySeparatorChar));
         }
 
         private void PreparaParoleDiRicerca()

@@ -35,7 +35,7 @@ namespace WelneVan
             // case-sensitive, so ".XLS" gets no reader.
             FileInfo fi = new FileInfo(DB_PATH);
 
-            using (FileStream stream = new FileStream(DB_PATH, FileMode.Open))
+            using (FileStream stream = new FileStream(DB_PATH, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 
                 IExcelDataReader excelReader = null;
@@ -57,6 +57,7 @@ namespace WelneVan
                 // The header row stays a data row here: the loop below reads the names from it.
                 excelReader.IsFirstRowAsColumnNames = false;
                 DataSet result = excelReader.AsDataSet();
+                excelReader.Dispose();
 
                 // Counts rows from 1. Row 1 is treated as the header row and every later row as
                 // data.
@@ -74,9 +75,9 @@ namespace WelneVan
                     {
                         colonne++;
 
-                        // Cells beyond the thirteenth are ignored, so extra columns are silently
+                        // Cells beyond the twelfth are ignored, so extra columns are silently
                         // dropped.
-                        if (colonne <= 13)
+                        if (colonne <= 12)
                         {
                             if (contatore == 1)
                             {
@@ -122,7 +123,7 @@ namespace WelneVan
             DataSet result = new DataSet();
             try
             {
-                using (FileStream stream = new FileStream(DB_PATH, FileMode.Open))
+                using (FileStream stream = new FileStream(DB_PATH, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     IExcelDataReader excelReader = null;
 
@@ -141,6 +142,7 @@ namespace WelneVan
                     //3. DataSet - The result of each spreadsheet will be created in the result.Tables
                     excelReader.IsFirstRowAsColumnNames = true;
                     result = excelReader.AsDataSet();
+                    excelReader.Dispose();
 
                     // Only assigned after a successful read, so after a failure tablenames keeps
                     // its previous value.

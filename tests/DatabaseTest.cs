@@ -24,14 +24,21 @@ namespace WelneVan.Tests
             var cartella = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + "\\Database\\";
             Directory.CreateDirectory(cartella);
             foreach (var foglio in Fogli) File.Copy(Path.Combine(Dati, foglio), cartella + foglio, true);
+            var sottocartella = Path.Combine("archivio", "clienti.xlsx");
+            Directory.CreateDirectory(cartella + "archivio");
+            File.Copy(Path.Combine(Dati, "clienti.xlsx"), cartella + sottocartella, true);
             Ui.Esegui(() =>
             {
                 var form = Ui.NuovaFormMain();
                 Ui.Campo<TabControl>(form, "tabControl").SelectedIndex = 2;
                 var combo = Ui.Campo<ComboBox>(form, "comboBoxDatabase");
-                Assert.Subset(combo.Items.Cast<string>().ToHashSet(), Fogli.ToHashSet());
+                Assert.Subset(combo.Items.Cast<string>().ToHashSet(), Fogli.Append(sottocartella).ToHashSet());
 
-                combo.SelectedItem = "clienti.xlsx";
+                // A sheet in a subfolder opens too, and so does one that another program holds open.
+                combo.SelectedItem = sottocartella;
+                Assert.Equal(4, Righe(form));
+                using (new FileStream(cartella + "clienti.xlsx", FileMode.Open, FileAccess.ReadWrite, FileShare.Read))
+                    combo.SelectedItem = "clienti.xlsx";
                 Assert.Equal(4, Righe(form));
                 Assert.Equal("Nome", Ui.Campo<Label>(form, "lbl1_Database").Text);
                 Assert.Equal("Note", Ui.Campo<Label>(form, "lbl9_Database").Text);
@@ -59,6 +66,7 @@ namespace WelneVan.Tests
                 form.Hide();
             });
             foreach (var foglio in Fogli) File.Delete(cartella + foglio);
+            Directory.Delete(cartella + "archivio", true);
         }
 
         [Fact]
@@ -70,6 +78,11 @@ namespace WelneVan.Tests
             Assert.Equal(new[] {"Pizzeria Da Mario", "Bar Centrale", "Trattoria dell'Angelo", "Panificio Rossi"}, elementi.Select(e => e.Col1));
             Assert.Equal("cliente storico", elementi[0].Col9);
             Assert.Equal("", elementi[0].Col10);
+
+            // Columns past the twelfth are left out.
+            MyExcel.DB_PATH = Path.Combine(Dati, "colonne13.xlsx");
+            Assert.Equal("r1v12", MyExcel.ReadMyExcel()[0].Col12);
+            Assert.Equal(12, MyExcel.Colonne.Count);
 
             MyExcel.DB_PATH = Path.GetTempFileName();
             Assert.Null(MyExcel.ReadMyExcel());
