@@ -444,6 +444,7 @@ namespace WelneVan
             try
             {
                 MainThreadRicerca.Abort();
+                _pause = false;
                 btnStart.Image = Resources.START1;
                 lblSpeed.Text = "0";
                 StaCercando = false;
@@ -587,6 +588,7 @@ namespace WelneVan
                 {
                     // _indiceListaSiti counts the sites already shown, so each tick only appends
                     // the ones the worker added since the last tick.
+                    lock (ListaSiti)
                     for (var i = _indiceListaSiti; i < ListaSiti.Count; i++)
                     {
                         AggiornaListView(ListaSiti[i]);
@@ -706,7 +708,7 @@ namespace WelneVan
                             // are kept and share the earlier entry's e-mails.
                             if ((t != null) && DominioUnivoco) continue;
 
-                            var testoTrovato = false;
+                            var testoTrovato = ParoleChiave.Length == 0;
 
                             // Recursive mode scans the links of the site and stops at the first
                             // page holding enough keyword hits.
@@ -758,10 +760,9 @@ namespace WelneVan
                                     ? Utility.EstraiEmail(nuovoDominio.getDominio(), EscludiEmailInfo)
                                     : t.getEmails());
                             }
-                            // The site is added before the limit checks, so the site that reaches
-                            // the limit is still kept. With a limit of 5 the sixth accepted site
-                            // is added, sees the count at 5 and stops the run.
-                            ListaSiti.Add(nuovoDominio);
+                            // The site is added before the limit checks. With a limit of 5 the
+                            // fifth accepted site is added, raises the count to 5 and stops the run.
+                            lock (ListaSiti) ListaSiti.Add(nuovoDominio);
                             i++;
                             // The interest domain is compared only when a URL was entered; the
                             // flag drives the red colour and the E-SEO list.
@@ -776,6 +777,7 @@ namespace WelneVan
                                     break;
                                 }
                             }
+                            NumSitiwebTrovati++;
                             // A limit of 0 means no limit on accepted sites.
                             if (MaxEstratti > 0)
                             {
@@ -785,9 +787,6 @@ namespace WelneVan
                                     break;
                                 }
                             }
-                            // The counter is raised after the checks, so it lags the list by one
-                            // while a site is being added.
-                            NumSitiwebTrovati++;
                         }
                     }
                     else
@@ -855,14 +854,14 @@ namespace WelneVan
 
         private void addCorrottiMenuItem_Click(object sender, EventArgs e)
         {
-            var str = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var str = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("corrotti", str);
         }
 
 
         private void addDirectoryMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("directory", strr);
         }
 
@@ -902,49 +901,49 @@ namespace WelneVan
 
         private void addEnciclopedieMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("enciclopedie", strr);
         }
 
         private void addMalevoliMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("malevoli", strr);
         }
 
         private void addPersonalizzata1MenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("personalizzata1", strr);
         }
 
         private void addPersonalizzata2MenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("personalizzata2", strr);
         }
 
         private void addPersonalizzata3MenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("personalizzata3", strr);
         }
 
         private void addPornoMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("porno", strr);
         }
 
         private void addSocialMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("social", strr);
         }
 
         private void addStranieriMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = listViewLINK.SelectedItems[0].SubItems[1].Text;
+            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
             addDominioListaEsclusione("stranieri", strr);
         }
 
@@ -952,9 +951,10 @@ namespace WelneVan
         {
             try
             {
-                // The row index is used as a ListaSiti index, which holds because both are filled
-                // in the same order and cleared together.
-                var psi = new ProcessStartInfo(ListaSiti[listViewLINK.SelectedItems[0].Index].getUrl());
+                // An E-SEO row keeps its site in Tag; a result row's index is used as a ListaSiti
+                // index, which holds because both are filled in the same order and cleared together.
+                var riga = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0];
+                var psi = new ProcessStartInfo((riga.Tag as Sito ?? ListaSiti[riga.Index]).getUrl());
                 Process.Start(psi);
             }
             catch (Exception ex)
@@ -990,10 +990,10 @@ namespace WelneVan
                     Title = "Salva i risultati",
                     FileName = "Risultati_WelneVan_" + str + ".csv"
                 };
-                saveFileDialog.ShowDialog();
-                MessageBox.Show(Utility.salvaFile(ListaSiti, saveFileDialog.FileName)
-                    ? "File dei risultati salvato correttamente!"
-                    : "Problema Salvataggio!");
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                    MessageBox.Show(Utility.salvaFile(ListaSiti, saveFileDialog.FileName)
+                        ? "File dei risultati salvato correttamente!"
+                        : "Problema Salvataggio!");
             }
             else
             {
@@ -1225,6 +1225,7 @@ namespace WelneVan
             if (e.Button == MouseButtons.Right)
             {
                 var pt = listViewLINK.PointToScreen(e.Location);
+                contextListViewLinkMenu.Tag = listViewLINK;
                 contextListViewLinkMenu.Show(pt);
             }
 
@@ -1240,6 +1241,7 @@ namespace WelneVan
             if (e.Button == MouseButtons.Right)
             {
                 var pt = listViewEseo.PointToScreen(e.Location);
+                contextListViewLinkMenu.Tag = listViewEseo;
                 contextListViewLinkMenu.Show(pt);
             }
 

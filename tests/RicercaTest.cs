@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using WelneVan.Stubs;
 using Xunit;
@@ -62,6 +63,35 @@ namespace WelneVan.Tests
             return FormMain.ListaSiti.Select(s => s.getDominio()).ToArray();
         }
 
+        /// <summary>
+        /// Right-clicks a row of the list and picks an item of the menu that opens.
+        /// </summary>
+        private static void Menu(FormMain form, string lista, int riga, string voce)
+        {
+            var listView = Ui.Campo<ListView>(form, lista);
+            listView.Items[riga].Selected = true;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(listView, new object[] {new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)});
+            Ui.Campo<ToolStripMenuItem>(form, voce).PerformClick();
+            Ui.Campo<ContextMenuStrip>(form, "contextListViewLinkMenu").Close();
+            listView.Items[riga].Selected = false;
+        }
+
+        [Fact]
+        public void PausaStopEStartAvvianoUnaNuovaRicerca()
+        {
+            Ui.Esegui(() =>
+            {
+                var form = FormBing();
+                Ui.Campo<TextBox>(form, "textBoxRicerca").Text = "pizzeria";
+                Ui.Campo<Button>(form, "btnStart").PerformClick();
+                Ui.Campo<Button>(form, "btnStart").PerformClick();
+                Ui.Campo<Button>(form, "btnStop").PerformClick();
+                Assert.Equal(new[] {"beta.it", "delta.it"}, Cerca(form, "ristorante"));
+                form.Hide();
+            });
+        }
+
         [Fact]
         public void RicercaBingElencaISitiConPosizioniEIlDominioDiInteresse()
         {
@@ -103,9 +133,10 @@ namespace WelneVan.Tests
                 Assert.Equal(new[] {"alfa.it", "beta.it", "gamma.it"}, Cerca(form, "pizzeria", "", "forno"));
                 Ui.Campo<CheckBox>(form, "ckbRicorsione").Checked = false;
 
-                // The site that reaches the limit is still kept, then the run ends.
+                // The site that reaches the limit is kept and counted, then the run ends.
                 Ui.Campo<NumericUpDown>(form, "numMaxEstratti").Value = 1;
-                Assert.Equal(new[] {"alfa.it", "beta.it"}, Cerca(form, "pizzeria"));
+                Assert.Equal(new[] {"alfa.it"}, Cerca(form, "pizzeria"));
+                Assert.Equal("1", Ui.Campo<Label>(form, "lblRisultatoSitiweb").Text);
                 Ui.Campo<NumericUpDown>(form, "numMaxEstratti").Value = 0;
 
                 // Dom. Univoco drops beta when the second search string finds it again.
@@ -132,6 +163,7 @@ namespace WelneVan.Tests
                 var form = FormBing();
                 Utility.cancellaFile(listaSocial);
                 Ui.Campo<CheckBox>(form, "ckbEmail").Checked = true;
+                Ui.Campo<TextBox>(form, "txtBoxDominio").Text = "www.beta.it";
                 Cerca(form, "pizzeria roma");
                 Assert.Equal(new[] {"info@alfa.it", "ordini@alfa.it"}, FormMain.ListaSiti[0].getEmails());
                 Assert.Empty(FormMain.ListaSiti[1].getEmails());
@@ -140,19 +172,27 @@ namespace WelneVan.Tests
                 Cerca(form, "pizzeria roma");
                 Assert.Equal(new[] {"ordini@alfa.it"}, FormMain.ListaSiti[0].getEmails());
 
-                // Salva: the dialog is closed without a choice, so its suggested name is used.
+                // Salva: a cancelled dialog writes nothing; a confirmed one writes the suggested name.
+                var prima = Ui.FinestreAperte().Length;
+                Ui.Campo<Button>(form, "btnSalva").PerformClick();
+                Assert.Equal(new[] {"DialogForm: Salva i risultati"}, Ui.FinestreAperte().Skip(prima));
+                Assert.Empty(Directory.GetFiles(".", "Risultati_WelneVan_*.csv"));
+                Ui.Conferma = true;
                 Ui.Campo<Button>(form, "btnSalva").PerformClick();
                 Assert.True(Ui.Attendi(() => Ui.FinestreAperte().Contains("MessageBoxForm: File dei risultati salvato correttamente!")));
+                Ui.Conferma = false;
                 var csv = File.ReadAllLines(Directory.GetFiles(".", "Risultati_WelneVan_*.csv").Single());
                 Assert.Equal(new[] {"Posizione;Dominio;Url;Stringa di ricerca;Email",
                     "1;alfa.it;http://www.alfa.it/;pizzeria roma;ordini@alfa.it", "2;beta.it;http://www.beta.it/;pizzeria roma;"}, csv);
                 Assert.False(Utility.salvaFile(FormMain.ListaSiti, "/cartella-che-non-esiste/risultati.csv"));
 
-                // beta.it goes into the Social list from the results' menu; with the list enabled it is dropped.
-                Ui.Campo<ListView>(form, "listViewLINK").Items[1].Selected = true;
-                Ui.Campo<ToolStripMenuItem>(form, "addSocialMenuItem").PerformClick();
+                // beta.it goes into the Social list from the E-SEO list's menu, alfa.it from the results'
+                // menu; with the list enabled both are dropped.
+                Menu(form, "listViewEseo", 0, "addSocialMenuItem");
+                Menu(form, "listViewLINK", 0, "addSocialMenuItem");
+                Assert.Equal(new[] {"beta.it", "alfa.it"}, File.ReadAllLines(listaSocial));
                 Ui.Campo<ToolStripMenuItem>(form, "socialMenuItem").PerformClick();
-                Assert.Equal(new[] {"alfa.it"}, Cerca(form, "pizzeria roma"));
+                Assert.Equal(new[] {"gamma.it"}, Cerca(form, "pizzeria"));
                 Utility.cancellaFile(listaSocial);
                 form.Hide();
             });

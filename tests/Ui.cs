@@ -19,6 +19,11 @@ namespace WelneVan.Tests
     {
         public static readonly List<string> Finestre = new List<string>();
 
+        /// <summary>
+        /// When set, a modal window is answered with its accept button (Save, OK) instead of closed.
+        /// </summary>
+        public static bool Conferma;
+
         static Ui()
         {
             // intoitsra.s3db is opened in the working folder, so the tests get one of their own.
@@ -43,6 +48,7 @@ namespace WelneVan.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             lock (Finestre) Finestre.Clear();
+            Conferma = false;
             thread.Start();
             // A modal window blocks the test's thread, so another thread closes it.
             var chiuse = new HashSet<Form>();
@@ -68,7 +74,7 @@ namespace WelneVan.Tests
             {
                 var messaggio = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 lock (Finestre) Finestre.Add(f.GetType().Name + ": " + (messaggio != null ? messaggio.GetValue(f) : f.Text));
-                f.BeginInvoke((Action) f.Close);
+                f.BeginInvoke(Conferma && f.AcceptButton != null ? (Action) f.AcceptButton.PerformClick : f.Close);
             }
         }
 
