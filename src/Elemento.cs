@@ -32,18 +32,18 @@ namespace WelneVan
         public Elemento(Array elementi)
         {
             // Null cells become empty strings so that bound grid columns never hold null.
-            Col1 = elementi.GetValue(1) != null ? (string)elementi.GetValue(1).ToString() : "";
-			Col2 = elementi.GetValue(2) != null ? (string)elementi.GetValue(2).ToString() : "";
- 			Col3 = elementi.GetValue(3) != null ? (string)elementi.GetValue(3).ToString() : "";
-			Col4 = elementi.GetValue(4) != null ? (string)elementi.GetValue(4).ToString() : "";
-			Col5 = elementi.GetValue(5) != null ? (string)elementi.GetValue(5).ToString() : "";
-			Col6 = elementi.GetValue(6) != null ? (string)elementi.GetValue(6).ToString() : "";
-			Col7 = elementi.GetValue(7) != null ? (string)elementi.GetValue(7).ToString() : "";
-			Col8 = elementi.GetValue(8) != null ? (string)elementi.GetValue(8).ToString() : "";
-			Col9 = elementi.GetValue(9) != null ? (string)elementi.GetValue(9).ToString() : "";
-			Col10 = elementi.GetValue(10) != null ? (string)elementi.GetValue(10).ToString() : "";
-			Col11 = elementi.GetValue(11) != null ? (string)elementi.GetValue(11).ToString() : "";
-			Col12 = elementi.GetValue(12) != null ? (string)elementi.GetValue(12).ToString() : "";
+            Col1 = elementi.GetValue(1) != null ? elementi.GetValue(1).ToString() : "";
+            Col2 = elementi.GetValue(2) != null ? elementi.GetValue(2).ToString() : "";
+            Col3 = elementi.GetValue(3) != null ? elementi.GetValue(3).ToString() : "";
+            Col4 = elementi.GetValue(4) != null ? elementi.GetValue(4).ToString() : "";
+            Col5 = elementi.GetValue(5) != null ? elementi.GetValue(5).ToString() : "";
+            Col6 = elementi.GetValue(6) != null ? elementi.GetValue(6).ToString() : "";
+            Col7 = elementi.GetValue(7) != null ? elementi.GetValue(7).ToString() : "";
+            Col8 = elementi.GetValue(8) != null ? elementi.GetValue(8).ToString() : "";
+            Col9 = elementi.GetValue(9) != null ? elementi.GetValue(9).ToString() : "";
+            Col10 = elementi.GetValue(10) != null ? elementi.GetValue(10).ToString() : "";
+            Col11 = elementi.GetValue(11) != null ? elementi.GetValue(11).ToString() : "";
+            Col12 = elementi.GetValue(12) != null ? elementi.GetValue(12).ToString() : "";
         }
     }
 }

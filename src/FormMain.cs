@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
@@ -11,7 +10,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using WelneVan.Properties;
-using WelneVan;
 
 namespace WelneVan
 {
@@ -390,8 +388,7 @@ namespace WelneVan
             SetDatabaseFilterGroup();
             HideCampiFiltro();
             leggiFileDatabase();
-            ReadOnlyCollection<TimeZoneInfo> simpleCollection = TimeZoneInfo.GetSystemTimeZones();
-            comboBoxFusoOrario.DataSource = simpleCollection;
+            comboBoxFusoOrario.DataSource = TimeZoneInfo.GetSystemTimeZones();
             consigliMenuItem.Enabled = true;
             consigliMenuItem.Text = "Consigli SEO";
             Text += " (versione registrata)";
@@ -637,7 +634,7 @@ namespace WelneVan
                         StringaQuery = "https://www.google.it/search?q=" + t + "&start=" + k + "1";
                     var dataReceived = Utility.LeggiContenutoPaginaWeb(StringaQuery);
                     // A null or empty reply ends this query and moves to the next search string.
-                    if ((dataReceived != null) && !string.IsNullOrEmpty(dataReceived))
+                    if (!string.IsNullOrEmpty(dataReceived))
                     {
                         // If the engine sends back the same page as last time, no further pages
                         // exist for this query, so paging ends.
@@ -715,8 +712,7 @@ namespace WelneVan
                             if (_ricercaRicorsiva)
                             {
                                 var spiderLogic = new SpiderLogic();
-                                System.Collections.Generic.IList<string> links =
-                                    spiderLogic.GetUrls(nuovoDominio.getUrl(), _ricercaRicorsivaApprofondita);
+                                var links = spiderLogic.GetUrls(nuovoDominio.getUrl(), _ricercaRicorsivaApprofondita);
                                 foreach (var link in links)
                                 {
                                     if (ParoleChiave.Length != 0)
@@ -848,8 +844,7 @@ namespace WelneVan
 
         private void aboutMenuItem_Click(object sender, EventArgs e)
         {
-            var @object = new FormAbout();
-            @object.ShowDialog();
+            new FormAbout().ShowDialog();
         }
 
         private void addCorrottiMenuItem_Click(object sender, EventArgs e)
@@ -1150,8 +1145,7 @@ namespace WelneVan
 
         private void consigliMenuItem_Click(object sender, EventArgs e)
         {
-            var @object = new FormConsigli();
-            @object.ShowDialog();
+            new FormConsigli().ShowDialog();
         }
 
         private void corrottiMenuItem_Click(object sender, EventArgs e)
@@ -1216,8 +1210,7 @@ namespace WelneVan
 
         private void helpMenuItem_Click(object sender, EventArgs e)
         {
-            var @object = new FormHelp();
-            @object.ShowDialog();
+            new FormHelp().ShowDialog();
         }
 
         private void listViewLINK_MouseClick(object sender, MouseEventArgs e)
@@ -1350,8 +1343,7 @@ namespace WelneVan
 
         private void sintassiRicercaMenuItem_Click(object sender, EventArgs e)
         {
-            var @object = new FormSinstassi();
-            @object.ShowDialog();
+            new FormSinstassi().ShowDialog();
         }
 
         private void socialMenuItem_Click(object sender, EventArgs e)
@@ -1554,8 +1546,7 @@ namespace WelneVan
 
         private void informazioniMenuItem_Click(object sender, EventArgs e)
         {
-            var @object = new FormInformazioni();
-            @object.ShowDialog();
+            new FormInformazioni().ShowDialog();
         }
 
         private void tableLayoutPanelComandi_Paint(object sender, PaintEventArgs e)
@@ -1662,13 +1653,13 @@ namespace WelneVan
                 if (NumeroColonne > 12) NumeroColonne = 12;
                 for (var i = 0; i < NumeroColonne; i++)
                 {
-                    if (FilterElementList[(i * 2)].Text.ToString() != "")
+                    if (FilterElementList[(i * 2)].Text != "")
                     {
                         if (FilterString != "") FilterString += " AND ";
                         // Column names are bracketed so spaces work, and single quotes are doubled
                         // so a value like d'Aosta stays inside the literal.
-                        FilterString += "[" + dataGridViewDatabase.Columns[i].Name.ToString() + "] LIKE '%" +
-                                        FilterElementList[(i * 2)].Text.ToString().Replace("'", "''") + "%'";
+                        FilterString += "[" + dataGridViewDatabase.Columns[i].Name + "] LIKE '%" +
+                                        FilterElementList[(i * 2)].Text.Replace("'", "''") + "%'";
                     }
                 }
                 dv.RowFilter = FilterString;
@@ -1718,16 +1709,15 @@ namespace WelneVan
 
         private void btnDonate_Click(object sender, EventArgs e)
         {
-            var url = "";
             var business = "donazioni@example.com";
             var description = "Donazione%20Mario%20Bianchi";
             var country = "IT";
             var currency = "EUR";
 
-            url +=
+            var url =
                 "https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business=" + business + "&lc=" + country +
                 "&item_name=" + description + "&currency_code=" + currency + "&bn=PP%2dDonationsBF";
-            System.Diagnostics.Process.Start(url);
+            Process.Start(url);
         }
         protected override void Dispose(bool disposing)
         {

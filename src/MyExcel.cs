@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Excel;
-using WelneVan;
 
 namespace WelneVan
 {
