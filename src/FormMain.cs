@@ -617,9 +617,9 @@ namespace WelneVan
 
         public void FunzioneRicercaMotoreThread()
         {
-            var strr = "";
+            var paginaPrecedente = "";
 
-            foreach (var t in StringheRicerca)
+            foreach (var stringaRicerca in StringheRicerca)
             {
                 // Rank restarts for each search string but not for each page, so ranks keep
                 // counting across pages of one query.
@@ -629,26 +629,26 @@ namespace WelneVan
                 {
                     while (_pause) Thread.Sleep(2000);
                     if (MotoreDiRicerca == "bing")
-                        StringaQuery = "http://www.bing.com/search?q=" + t + "&first=" + k + "1";
+                        StringaQuery = "http://www.bing.com/search?q=" + stringaRicerca + "&first=" + k + "1";
                     if (MotoreDiRicerca == "google")
-                        StringaQuery = "https://www.google.it/search?q=" + t + "&start=" + k + "1";
+                        StringaQuery = "https://www.google.it/search?q=" + stringaRicerca + "&start=" + k + "1";
                     var dataReceived = Utility.LeggiContenutoPaginaWeb(StringaQuery);
                     // A null or empty reply ends this query and moves to the next search string.
                     if (!string.IsNullOrEmpty(dataReceived))
                     {
                         // If the engine sends back the same page as last time, no further pages
                         // exist for this query, so paging ends.
-                        if (dataReceived == strr) break;
+                        if (dataReceived == paginaPrecedente) break;
                         // A page that yields no accepted site also ends paging for this query,
                         // even when its results were only filtered out.
-                        if (EstraiSitiWebDaPaginaRicerca(t, dataReceived) == 0) break;
+                        if (EstraiSitiWebDaPaginaRicerca(stringaRicerca, dataReceived) == 0) break;
                         k++;
                     }
                     else
                     {
                         break;
                     }
-                    strr = dataReceived;
+                    paginaPrecedente = dataReceived;
                 }
             }
 
@@ -675,12 +675,12 @@ namespace WelneVan
                 ChiaveDiRicercaMotore = ChiaveDiRicercaMotore.Replace("\r", "").Replace("\n", "");
                 while (true)
                 {
-                    var a = pagina.IndexOf(StringaDaRicercare, StringComparison.Ordinal);
-                    if (a > 0)
+                    var inizio = pagina.IndexOf(StringaDaRicercare, StringComparison.Ordinal);
+                    if (inizio > 0)
                     {
                         // The page is cut after each marker, so the next IndexOf finds the next
                         // result rather than the same one.
-                        pagina = pagina.Substring(a + StringaDaRicercare.Length);
+                        pagina = pagina.Substring(inizio + StringaDaRicercare.Length);
                         var position = -1;
                         if (MotoreDiRicerca == "bing") position = pagina.IndexOf("\"", StringComparison.Ordinal);
                         // A Google link ends at "&amp;sa" after the redirect prefix; a Bing link
@@ -699,11 +699,11 @@ namespace WelneVan
                             nuovoDominio.setPosizioneMotore(NumPosRicerca);
                             // The earlier entry for the same domain is looked up first, because it
                             // is needed both for the duplicate check and for reusing its e-mails.
-                            var t = Utility.containsDominio(ListaSiti, nuovoDominio.getDominio());
+                            var sitoStessoDominio = Utility.containsDominio(ListaSiti, nuovoDominio.getDominio());
                             if (controllaEsclusioni(nuovoDominio.getDominio())) continue;
                             // Duplicates are dropped only in unique-domain mode; otherwise they
                             // are kept and share the earlier entry's e-mails.
-                            if ((t != null) && DominioUnivoco) continue;
+                            if ((sitoStessoDominio != null) && DominioUnivoco) continue;
 
                             var testoTrovato = ParoleChiave.Length == 0;
 
@@ -752,9 +752,9 @@ namespace WelneVan
                                 Emails.Clear();
                                 // The e-mails of an earlier entry for the same domain are reused,
                                 // so a domain is scanned for addresses only once per run.
-                                nuovoDominio.setEmails(t == null
+                                nuovoDominio.setEmails(sitoStessoDominio == null
                                     ? Utility.EstraiEmail(nuovoDominio.getDominio(), EscludiEmailInfo)
-                                    : t.getEmails());
+                                    : sitoStessoDominio.getEmails());
                             }
                             // The site is added before the limit checks. With a limit of 5 the
                             // fifth accepted site is added, raises the count to 5 and stops the run.
@@ -849,15 +849,15 @@ namespace WelneVan
 
         private void addCorrottiMenuItem_Click(object sender, EventArgs e)
         {
-            var str = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("corrotti", str);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("corrotti", dominio);
         }
 
 
         private void addDirectoryMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("directory", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("directory", dominio);
         }
 
         /// <summary>
@@ -876,70 +876,70 @@ namespace WelneVan
         /// </summary>
         private List<string> getDominiListaEsclusione(string lista)
         {
-            var lis = new List<string>();
+            var domini = new List<string>();
             try
             {
                 var streamReader = new StreamReader(TempPath +"\\"+ lista + ".txt");
-                string str;
-                while ((str = streamReader.ReadLine()) != null)
+                string riga;
+                while ((riga = streamReader.ReadLine()) != null)
                 {
-                    lis.Add(str);
+                    domini.Add(riga);
                 }
                 streamReader.Close();
-                return lis;
+                return domini;
             }
             catch
             {
-                return lis;
+                return domini;
             }
         }
 
         private void addEnciclopedieMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("enciclopedie", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("enciclopedie", dominio);
         }
 
         private void addMalevoliMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("malevoli", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("malevoli", dominio);
         }
 
         private void addPersonalizzata1MenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("personalizzata1", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("personalizzata1", dominio);
         }
 
         private void addPersonalizzata2MenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("personalizzata2", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("personalizzata2", dominio);
         }
 
         private void addPersonalizzata3MenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("personalizzata3", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("personalizzata3", dominio);
         }
 
         private void addPornoMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("porno", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("porno", dominio);
         }
 
         private void addSocialMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("social", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("social", dominio);
         }
 
         private void addStranieriMenuItem_Click(object sender, EventArgs e)
         {
-            var strr = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
-            addDominioListaEsclusione("stranieri", strr);
+            var dominio = ((ListView) contextListViewLinkMenu.Tag).SelectedItems[0].SubItems[1].Text;
+            addDominioListaEsclusione("stranieri", dominio);
         }
 
         private void apriIlSitoWebMenuItem_Click(object sender, EventArgs e)
@@ -960,8 +960,7 @@ namespace WelneVan
 
         private void attivaProdottoMenuItem_Click(object sender, EventArgs e)
         {
-            var frmlicense = new FormLicenza();
-            frmlicense.ShowDialog();
+            new FormLicenza().ShowDialog();
         }
 
         private void bingMenuItem_Click(object sender, EventArgs e)
@@ -1470,7 +1469,7 @@ namespace WelneVan
             labelOraRemota.Text = "Ora Remota: " + _dateTimeZone.ToShortTimeString();
         }
 
-        private void dataGridViewComuni_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dataGridViewDatabase_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -1540,8 +1539,7 @@ namespace WelneVan
 
         private void appuntamentiMenuItem_Click(object sender, EventArgs e)
         {
-            var a = new FormAppuntamenti();
-            a.Show();
+            new FormAppuntamenti().Show();
         }
 
         private void informazioniMenuItem_Click(object sender, EventArgs e)
@@ -1553,12 +1551,12 @@ namespace WelneVan
         {
         }
 
-        private void textBoxTipo_TextChanged(object sender, EventArgs e)
+        private void textBox7_Database_TextChanged(object sender, EventArgs e)
         {
             FilterDataGrid();
         }
 
-        private void textBoxNote_TextChanged(object sender, EventArgs e)
+        private void textBoxDatabase_TextChanged(object sender, EventArgs e)
         {
             FilterDataGrid();
         }
@@ -1632,9 +1630,9 @@ namespace WelneVan
 
         private void HideCampiFiltro()
         {
-            foreach (var TxB in FilterElementList)
+            foreach (var controllo in FilterElementList)
             {
-                TxB.Visible = false;
+                controllo.Visible = false;
             }
         }
 
@@ -2466,7 +2464,7 @@ namespace WelneVan
             dataGridViewDatabase.ReadOnly = true;
             dataGridViewDatabase.Size = new System.Drawing.Size(500, 427);
             dataGridViewDatabase.TabIndex = 1;
-            dataGridViewDatabase.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(dataGridViewComuni_CellContentClick);
+            dataGridViewDatabase.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(dataGridViewDatabase_CellContentClick);
             // 
             // panelTopLeft
             // 
@@ -2999,7 +2997,7 @@ namespace WelneVan
             textBox12_Database.Name = "textBox12_Database";
             textBox12_Database.Size = new System.Drawing.Size(267, 20);
             textBox12_Database.TabIndex = 59;
-            textBox12_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
+            textBox12_Database.TextChanged += new System.EventHandler(textBoxDatabase_TextChanged);
             // 
             // lbl11_Database
             // 
@@ -3034,7 +3032,7 @@ namespace WelneVan
             textBox11_Database.Name = "textBox11_Database";
             textBox11_Database.Size = new System.Drawing.Size(267, 20);
             textBox11_Database.TabIndex = 55;
-            textBox11_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
+            textBox11_Database.TextChanged += new System.EventHandler(textBoxDatabase_TextChanged);
             // 
             // textBox10_Database
             // 
@@ -3042,7 +3040,7 @@ namespace WelneVan
             textBox10_Database.Name = "textBox10_Database";
             textBox10_Database.Size = new System.Drawing.Size(267, 20);
             textBox10_Database.TabIndex = 54;
-            textBox10_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
+            textBox10_Database.TextChanged += new System.EventHandler(textBoxDatabase_TextChanged);
             // 
             // textBox9_Database
             // 
@@ -3050,7 +3048,7 @@ namespace WelneVan
             textBox9_Database.Name = "textBox9_Database";
             textBox9_Database.Size = new System.Drawing.Size(267, 20);
             textBox9_Database.TabIndex = 53;
-            textBox9_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
+            textBox9_Database.TextChanged += new System.EventHandler(textBoxDatabase_TextChanged);
             // 
             // textBox8_Database
             // 
@@ -3058,7 +3056,7 @@ namespace WelneVan
             textBox8_Database.Name = "textBox8_Database";
             textBox8_Database.Size = new System.Drawing.Size(267, 20);
             textBox8_Database.TabIndex = 52;
-            textBox8_Database.TextChanged += new System.EventHandler(textBoxNote_TextChanged);
+            textBox8_Database.TextChanged += new System.EventHandler(textBoxDatabase_TextChanged);
             // 
             // textBox7_Database
             // 
@@ -3066,7 +3064,7 @@ namespace WelneVan
             textBox7_Database.Name = "textBox7_Database";
             textBox7_Database.Size = new System.Drawing.Size(267, 20);
             textBox7_Database.TabIndex = 51;
-            textBox7_Database.TextChanged += new System.EventHandler(textBoxTipo_TextChanged);
+            textBox7_Database.TextChanged += new System.EventHandler(textBox7_Database_TextChanged);
             // 
             // lbl8_Database
             // 
